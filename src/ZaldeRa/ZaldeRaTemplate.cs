@@ -1,4 +1,3 @@
-using DrateZa.MainUI;
 using System.ComponentModel;
 
 namespace DrateZa
