@@ -35,6 +35,29 @@ namespace DrateZa.Tests
         }
 
         [Fact]
+        public void EveryPropertyStartsAtItsDefaultAndReadsBackFromTheSavedFile()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "{}");
+            ZaldeRa store = new ZaldeRa(file);
+            ZaldeRaTemplateImp settings = new ZaldeRaTemplateImp(store);
+            Assert.Equal(100, m_properties.Length);
+            foreach (PropertyInfo property in m_properties)
+            {
+                Assert.True(Declared(property, property.GetCustomAttribute<SettingAttributes>().DefaultValue).Equals(property.GetValue(settings)), property.Name);
+                property.SetValue(settings, Other(property));
+            }
+            store.Save();
+
+            ZaldeRaTemplateImp reopened = new ZaldeRaTemplateImp(new ZaldeRa(file));
+            File.Delete(file);
+            foreach (PropertyInfo property in m_properties)
+            {
+                Assert.True(Other(property).Equals(property.GetValue(reopened)), property.Name);
+            }
+        }
+
+        [Fact]
         public void SetterOutsideMinOrMaxThrowsAndKeepsTheValue()
         {
             ZaldeRaTemplateImp settings = new ZaldeRaTemplateImp(new ZaldeRa());

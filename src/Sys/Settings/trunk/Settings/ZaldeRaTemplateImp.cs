@@ -1768,7 +1768,7 @@ public class ZaldeRaTemplateImp
 			    FillDataGap_CACHE = value;
 			}
 		}
-		[SettingAttributes(Group="GeneralSettings", DefaultValue="true", Description="Removes character data points.")]
+		[SettingAttributes(Group="GeneralSettings", DefaultValue="false", Description="Removes character data points.")]
 		public bool EdgeDetection
 		{
 			get
@@ -1777,7 +1777,7 @@ public class ZaldeRaTemplateImp
 			    {
 			        return EdgeDetection_CACHE;
 			    }
-			    var v = m_settings.GetBool("GeneralSettings", "EdgeDetection", true, true);
+			    var v = m_settings.GetBool("GeneralSettings", "EdgeDetection", false, true);
 			    EdgeDetection_CACHE = v;
 			    EdgeDetection_CACHE_INTIALIZED = true;
 			    return v;
@@ -1788,7 +1788,7 @@ public class ZaldeRaTemplateImp
 			    EdgeDetection_CACHE = value;
 			}
 		}
-		[SettingAttributes(Group="GeneralSettings", DefaultValue="true", Description="Shows values below ignore region.")]
+		[SettingAttributes(Group="GeneralSettings", DefaultValue="false", Description="Shows values below ignore region.")]
 		public bool ShowIgnoreRegion
 		{
 			get
@@ -1797,7 +1797,7 @@ public class ZaldeRaTemplateImp
 			    {
 			        return ShowIgnoreRegion_CACHE;
 			    }
-			    var v = m_settings.GetBool("GeneralSettings", "ShowIgnoreRegion", true, true);
+			    var v = m_settings.GetBool("GeneralSettings", "ShowIgnoreRegion", false, true);
 			    ShowIgnoreRegion_CACHE = v;
 			    ShowIgnoreRegion_CACHE_INTIALIZED = true;
 			    return v;
@@ -1817,7 +1817,7 @@ public class ZaldeRaTemplateImp
 			    {
 			        return ShowMinimumValues_CACHE;
 			    }
-			    var v = m_settings.GetBool("GeneralSettings", "ShowMinimumValues", true, true);
+			    var v = m_settings.GetBool("GeneralSettings", "ShowMinimumValues", false, true);
 			    ShowMinimumValues_CACHE = v;
 			    ShowMinimumValues_CACHE_INTIALIZED = true;
 			    return v;
@@ -2846,7 +2846,7 @@ public class ZaldeRaTemplateImp
 			}
 			set
 			{
-			    m_settings.AddSetting("DefaultBrivalinTreadFilter", "TreadFilterLevel", value);
+			    m_settings.AddSetting("DefaultBrivalinTreadFilter", "FilterLevel", value);
 			    TreadFilterLevel_CACHE = value;
 			}
 		}
@@ -2945,7 +2945,7 @@ public class ZaldeRaTemplateImp
 			}
 			set
 			{
-			    m_settings.AddSetting("DefaultBrivalinSidewallFilter", "SidewallFilterLevel", value);
+			    m_settings.AddSetting("DefaultBrivalinSidewallFilter", "FilterLevel", value);
 			    SidewallFilterLevel_CACHE = value;
 			}
 		}
@@ -3656,7 +3656,7 @@ public class ZaldeRaTemplateImp
 			}
 			set
 			{
-			    m_settings.AddSetting("Bottom_Sensor_Settings", "BottomMinXLocation", value);
+			    m_settings.AddSetting("Bottom_Sensor_Settings", "MinXLocation", value);
 			    BottomMinXLocation_CACHE = value;
 			}
 		}
@@ -3676,7 +3676,7 @@ public class ZaldeRaTemplateImp
 			}
 			set
 			{
-			    m_settings.AddSetting("Bottom_Sensor_Settings", "BottomMaxXLocation0", value);
+			    m_settings.AddSetting("Bottom_Sensor_Settings", "MaxXLocation", value);
 			    BottomMaxXLocation0_CACHE = value;
 			}
 		}
@@ -3704,7 +3704,7 @@ public class ZaldeRaTemplateImp
 			    {
 			        throw new Exception("Value for BottomNumOfTracks is greater than " + 700.ToString());
 			    }
-			    m_settings.AddSetting("Bottom_Sensor_Settings", "BottomNumOfTracks", value);
+			    m_settings.AddSetting("Bottom_Sensor_Settings", "NumOfTracks", value);
 			    BottomNumOfTracks_CACHE = value;
 			}
 		}
@@ -3732,7 +3732,7 @@ public class ZaldeRaTemplateImp
 			    {
 			        throw new Exception("Value for BottomExposureTime is greater than " + 0.002.ToString());
 			    }
-			    m_settings.AddSetting("Bottom_Sensor_Settings", "BottomExposureTime", value);
+			    m_settings.AddSetting("Bottom_Sensor_Settings", "ExposureTime", value);
 			    BottomExposureTime_CACHE = value;
 			}
 		}
@@ -3775,7 +3775,7 @@ public class ZaldeRaTemplateImp
 			}
 			set
 			{
-			    m_settings.AddSetting("Top_Sensor_Settings", "TopMinXLocation", value);
+			    m_settings.AddSetting("Top_Sensor_Settings", "MinXLocation", value);
 			    TopMinXLocation_CACHE = value;
 			}
 		}
@@ -3795,7 +3795,7 @@ public class ZaldeRaTemplateImp
 			}
 			set
 			{
-			    m_settings.AddSetting("Top_Sensor_Settings", "TopMaxXLocation", value);
+			    m_settings.AddSetting("Top_Sensor_Settings", "MaxXLocation", value);
 			    TopMaxXLocation_CACHE = value;
 			}
 		}
@@ -3823,7 +3823,7 @@ public class ZaldeRaTemplateImp
 			    {
 			        throw new Exception("Value for TopNumOfTracks is greater than " + 700.ToString());
 			    }
-			    m_settings.AddSetting("Top_Sensor_Settings", "TopNumOfTracks", value);
+			    m_settings.AddSetting("Top_Sensor_Settings", "NumOfTracks", value);
 			    TopNumOfTracks_CACHE = value;
 			}
 		}
@@ -3851,7 +3851,7 @@ public class ZaldeRaTemplateImp
 			    {
 			        throw new Exception("Value for TopExposureTime is greater than " + 0.002.ToString());
 			    }
-			    m_settings.AddSetting("Top_Sensor_Settings", "TopExposureTime", value);
+			    m_settings.AddSetting("Top_Sensor_Settings", "ExposureTime", value);
 			    TopExposureTime_CACHE = value;
 			}
 		}
@@ -3894,7 +3894,7 @@ public class ZaldeRaTemplateImp
 			}
 			set
 			{
-			    m_settings.AddSetting("Radial_Sensor_Settings", "RadialMinXLocation", value);
+			    m_settings.AddSetting("Radial_Sensor_Settings", "MinXLocation", value);
 			    RadialMinXLocation_CACHE = value;
 			}
 		}
@@ -3914,7 +3914,7 @@ public class ZaldeRaTemplateImp
 			}
 			set
 			{
-			    m_settings.AddSetting("Radial_Sensor_Settings", "RadialMaxXLocation", value);
+			    m_settings.AddSetting("Radial_Sensor_Settings", "MaxXLocation", value);
 			    RadialMaxXLocation_CACHE = value;
 			}
 		}
@@ -3942,7 +3942,7 @@ public class ZaldeRaTemplateImp
 			    {
 			        throw new Exception("Value for RadialNumOfTracks is greater than " + 700.ToString());
 			    }
-			    m_settings.AddSetting("Radial_Sensor_Settings", "RadialNumOfTracks", value);
+			    m_settings.AddSetting("Radial_Sensor_Settings", "NumOfTracks", value);
 			    RadialNumOfTracks_CACHE = value;
 			}
 		}
@@ -3970,7 +3970,7 @@ public class ZaldeRaTemplateImp
 			    {
 			        throw new Exception("Value for RadialExposureTime is greater than " + 0.002.ToString());
 			    }
-			    m_settings.AddSetting("Radial_Sensor_Settings", "RadialExposureTime", value);
+			    m_settings.AddSetting("Radial_Sensor_Settings", "ExposureTime", value);
 			    RadialExposureTime_CACHE = value;
 			}
 		}
