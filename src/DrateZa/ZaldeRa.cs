@@ -19,7 +19,7 @@ namespace DrateZa
         }
 
         private Settings m_settings_wrapper;
-        private string mDefaultFileName;
+        private string mDefaultFileName = "";
 
         public ZaldeRa()
         {
@@ -43,7 +43,7 @@ namespace DrateZa
 
                 //Read all settings files
                 IEnumerable<string> files = Directory.EnumerateFiles(pointer, "*.txt");
-                mDefaultFileName = pointer + "\\" + defaultSettings;
+                mDefaultFileName = Path.Combine(pointer, defaultSettings);
                 int total_files = 0;
                 int passed_files = 0;
 

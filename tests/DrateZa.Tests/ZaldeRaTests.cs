@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading.Tasks;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace DrateZa.Tests
@@ -93,6 +95,49 @@ namespace DrateZa.Tests
             Assert.Equal(4096, Settings.GetInt("General", "Ticks", 0));
             Assert.Equal("mm", Settings.GetString("General", "Units", "in"));
             Assert.Equal(2.56, Settings.GetDouble("Motors", "Spacing", 0));
+        }
+
+        [Fact]
+        public void FolderStoreLoadsEachFileAndSavesEachGroupBack()
+        {
+            string folder = Path.Combine(m_folder, "cfg") + "\\";
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "motors.txt"), "{\"Motors\":{\"Port\":1001}}");
+            File.WriteAllText(Path.Combine(folder, "general.txt"), "{\"General\":{\"Units\":\"mm\"}}");
+            File.WriteAllText(Path.Combine(folder, "broken.txt"), "{ not json");
+
+            ZaldeRa store = new ZaldeRa(folder);
+            Assert.Equal(1001, store.GetInt("Motors", "Port", 0, false));
+            Assert.Equal("mm", store.GetString("General", "Units", "", false));
+            store.AddSetting("Motors", "Port", 1002);
+            store.AddSetting("Debug", "Console", true);
+            store.Save();
+
+            Assert.Contains("1002", File.ReadAllText(Path.Combine(folder, "motors.txt")));
+            Assert.DoesNotContain("Console", File.ReadAllText(Path.Combine(folder, "general.txt")));
+            Assert.Contains("Console", File.ReadAllText(Path.Combine(folder, "default.txt")));
+            ZaldeRa reopened = new ZaldeRa(folder);
+            Assert.Equal(1002, reopened.GetInt("Motors", "Port", 0, false));
+            Assert.True(reopened.GetBool("Debug", "Console", false, false));
+        }
+
+        [Fact]
+        public void EmptyFolderGetsItsDefaultFile()
+        {
+            string folder = Path.Combine(m_folder, "empty") + "\\";
+            new ZaldeRa(folder);
+            Assert.Equal(new[] { Path.Combine(folder, "default.txt") }, Directory.GetFiles(folder));
+        }
+
+        [Fact]
+        public void InMemoryStoreWritesItsGroupsToAStream()
+        {
+            ZaldeRa store = new ZaldeRa();
+            store.AddSetting("General", "Units", "mm");
+            MemoryStream stream = new MemoryStream();
+            store.SaveToStream(stream);
+            Dictionary<string, Dictionary<string, object>> written = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, object>>>(Encoding.UTF8.GetString(stream.ToArray()));
+            Assert.Equal("mm", written["General"]["Units"]);
         }
     }
 }
