@@ -67,7 +67,7 @@ namespace DrateZa.Tests
                 object before = property.GetValue(settings);
                 foreach (double outside in new[] { attributes.Min - 1, attributes.Max + 1 })
                 {
-                    if (Math.Abs(outside) < double.MaxValue && property.PropertyType != typeof(bool) && property.PropertyType != typeof(string))
+                    if (Math.Abs(outside) < double.MaxValue)
                     {
                         Assert.Throws<TargetInvocationException>(() => property.SetValue(settings, Convert.ChangeType(outside, property.PropertyType)));
                         Assert.Equal(before, property.GetValue(settings));
