@@ -63,14 +63,14 @@ namespace DrateZa
                         {
                             if (m_settings_wrapper.mGroupToFile.ContainsKey(group))
                             {
-                                throw new Exception("Found duplicate group" + group + " in " + current_file + " and " + m_settings_wrapper.mGroupToFile[group] + ". Please merge to solve this error.");
+                                throw new Exception("Found duplicate group " + group + " in " + current_file + " and " + m_settings_wrapper.mGroupToFile[group] + ". Please merge to solve this error.");
                             }
                             m_settings_wrapper.mGroupToFile[group] = current_file;
                             m_settings_wrapper.mSettingsObject[group] = temp[group];
                         }
                         ++passed_files;
                     }
-                    catch (Exception)
+                    catch (JsonException)
                     {
                     }
 
@@ -125,11 +125,16 @@ namespace DrateZa
             }
             
             StreamWriter writer = new StreamWriter(stream);
+            Dictionary<string, Dictionary<string, object>> all_groups = new Dictionary<string, Dictionary<string, object>>();
             foreach (string file in existing_setting.Keys)
             {
-                string file_contents = JsonConvert.SerializeObject(existing_setting[file], Formatting.Indented);
-                writer.WriteLine(file_contents);
+                foreach (string group in existing_setting[file].Keys)
+                {
+                    all_groups[group] = existing_setting[file][group];
+                }
             }
+            string file_contents = JsonConvert.SerializeObject(all_groups, Formatting.Indented);
+            writer.WriteLine(file_contents);
             writer.Flush();
         }
 
@@ -299,6 +304,7 @@ namespace DrateZa
             UpdateSettings((original_settings) =>
             {
                 original_settings.mSettingsObject = settingObject;
+                original_settings.mGroupToFile = settingObject.Keys.ToDictionary(group => group, group => original_settings.mGroupToFile.ContainsKey(group) ? original_settings.mGroupToFile[group] : mDefaultFileName);
             });
         }
 

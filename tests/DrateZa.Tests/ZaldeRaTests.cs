@@ -58,7 +58,8 @@ namespace DrateZa.Tests
         [Fact]
         public void ChangesReplaceTheSettingsWithoutTouchingEarlierReads()
         {
-            ZaldeRa store = new ZaldeRa(TwoGroupFile());
+            string file = TwoGroupFile();
+            ZaldeRa store = new ZaldeRa(file);
             Dictionary<string, object> general = store.GetGroupSettings("General");
             store.RemoveSetting("General", "Units");
             Assert.False(store.GetGroupSettings("General").ContainsKey("Units"));
@@ -77,6 +78,13 @@ namespace DrateZa.Tests
             Assert.Equal(1, store.GetInt("General", "Ticks", 0, false));
             store.SetAllSettings(all);
             Assert.Equal(3, store.GetInt("General", "Ticks", 0, false));
+
+            store.SetAllSettings(new Dictionary<string, Dictionary<string, object>> { { "Debug", new Dictionary<string, object> { { "Console", true } } } });
+            store.AddSetting("General", "Ticks", 4);
+            store.Save();
+            ZaldeRa reopened = new ZaldeRa(file);
+            Assert.True(reopened.GetBool("Debug", "Console", false, false));
+            Assert.Equal(4, reopened.GetInt("General", "Ticks", 0, false));
         }
 
         [Fact]
@@ -119,6 +127,9 @@ namespace DrateZa.Tests
             ZaldeRa reopened = new ZaldeRa(folder);
             Assert.Equal(1002, reopened.GetInt("Motors", "Port", 0, false));
             Assert.True(reopened.GetBool("Debug", "Console", false, false));
+
+            File.WriteAllText(Path.Combine(folder, "copy.txt"), "{\"Motors\":{\"Port\":7}}");
+            Assert.Contains("duplicate group", Assert.Throws<Exception>(() => new ZaldeRa(folder)).Message);
         }
 
         [Fact]
