@@ -28,22 +28,22 @@ namespace DrateZa
             m_settings_wrapper.mSettingsObject = new Dictionary<string, Dictionary<string, object>>();
         }
 
-        public ZaldeRa(string pointer, string defaultSettings = "default.txt")
+        public ZaldeRa(string path, string defaultSettings = "default.txt")
         {
             m_settings_wrapper = new Settings();
             m_settings_wrapper.mGroupToFile = new Dictionary<string, string>();
             m_settings_wrapper.mSettingsObject = new Dictionary<string, Dictionary<string, object>>();
 
-            if (pointer.Substring(pointer.Length - 1, 1) == "\\")
+            if (path.Substring(path.Length - 1, 1) == "\\")
             {
-                if (!Directory.Exists(pointer))
+                if (!Directory.Exists(path))
                 {
-                    Directory.CreateDirectory(pointer);
+                    Directory.CreateDirectory(path);
                 }
 
                 //Read all settings files
-                IEnumerable<string> files = Directory.EnumerateFiles(pointer, "*.txt");
-                mDefaultFileName = Path.Combine(pointer, defaultSettings);
+                IEnumerable<string> files = Directory.EnumerateFiles(path, "*.txt");
+                mDefaultFileName = Path.Combine(path, defaultSettings);
                 int total_files = 0;
                 int passed_files = 0;
 
@@ -53,20 +53,20 @@ namespace DrateZa
                     string file_text = File.ReadAllText(current_file);
                     try
                     {
-                        Dictionary<string, Dictionary<string, object>> temp = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, object>>>(file_text);
-                        if (temp == null)
+                        Dictionary<string, Dictionary<string, object>> file_groups = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, object>>>(file_text);
+                        if (file_groups == null)
                         {
-                            temp = new Dictionary<string, Dictionary<string, object>>();
+                            file_groups = new Dictionary<string, Dictionary<string, object>>();
                         }
 
-                        foreach (string group in temp.Keys)
+                        foreach (string group in file_groups.Keys)
                         {
                             if (m_settings_wrapper.mGroupToFile.ContainsKey(group))
                             {
                                 throw new Exception("Found duplicate group " + group + " in " + current_file + " and " + m_settings_wrapper.mGroupToFile[group] + ". Please merge to solve this error.");
                             }
                             m_settings_wrapper.mGroupToFile[group] = current_file;
-                            m_settings_wrapper.mSettingsObject[group] = temp[group];
+                            m_settings_wrapper.mSettingsObject[group] = file_groups[group];
                         }
                         ++passed_files;
                     }
@@ -85,21 +85,21 @@ namespace DrateZa
 
                 if (passed_files == 0)
                 {
-                    MessageBox.Show("No settings file found. Please place a settings file in " + pointer);
+                    MessageBox.Show("No settings file found. Please place a settings file in " + path);
                     throw new Exception("NO settings file found");
                 }
             }
             else
             {
-                mDefaultFileName = pointer;
+                mDefaultFileName = path;
                 try
                 {
-                    string file_text = File.ReadAllText(pointer);
+                    string file_text = File.ReadAllText(path);
                     m_settings_wrapper.mSettingsObject = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, object>>>(file_text)
                         ?? new Dictionary<string, Dictionary<string, object>>();
                     foreach (string key in m_settings_wrapper.mSettingsObject.Keys)
                     {
-                        m_settings_wrapper.mGroupToFile[key] = pointer;
+                        m_settings_wrapper.mGroupToFile[key] = path;
                     }
                 }
                 catch (Exception ex)
@@ -113,24 +113,24 @@ namespace DrateZa
         {
             Settings final_settings = m_settings_wrapper;
 
-            Dictionary<string, Dictionary<string, Dictionary<string, object>>> existing_setting = new Dictionary<string, Dictionary<string, Dictionary<string, object>>>();
+            Dictionary<string, Dictionary<string, Dictionary<string, object>>> groups_by_file = new Dictionary<string, Dictionary<string, Dictionary<string, object>>>();
 
             foreach(string group in final_settings.mGroupToFile.Keys)
             {
-                if(!existing_setting.ContainsKey(final_settings.mGroupToFile[group]))
+                if(!groups_by_file.ContainsKey(final_settings.mGroupToFile[group]))
                 {
-                    existing_setting[final_settings.mGroupToFile[group]] = new Dictionary<string, Dictionary<string, object>>();
+                    groups_by_file[final_settings.mGroupToFile[group]] = new Dictionary<string, Dictionary<string, object>>();
                 }
-                existing_setting[final_settings.mGroupToFile[group]][group] = final_settings.mSettingsObject[group];
+                groups_by_file[final_settings.mGroupToFile[group]][group] = final_settings.mSettingsObject[group];
             }
             
             StreamWriter writer = new StreamWriter(stream);
             Dictionary<string, Dictionary<string, object>> all_groups = new Dictionary<string, Dictionary<string, object>>();
-            foreach (string file in existing_setting.Keys)
+            foreach (string file in groups_by_file.Keys)
             {
-                foreach (string group in existing_setting[file].Keys)
+                foreach (string group in groups_by_file[file].Keys)
                 {
-                    all_groups[group] = existing_setting[file][group];
+                    all_groups[group] = groups_by_file[file][group];
                 }
             }
             string file_contents = JsonConvert.SerializeObject(all_groups, Formatting.Indented);
@@ -142,21 +142,21 @@ namespace DrateZa
         {
             Settings final_settings = m_settings_wrapper;
 
-            Dictionary<string, Dictionary<string, Dictionary<string, object>>> existing_setting = new Dictionary<string, Dictionary<string, Dictionary<string, object>>>();
+            Dictionary<string, Dictionary<string, Dictionary<string, object>>> groups_by_file = new Dictionary<string, Dictionary<string, Dictionary<string, object>>>();
             foreach (string group in final_settings.mGroupToFile.Keys)
             {
-                if (!existing_setting.ContainsKey(final_settings.mGroupToFile[group]))
+                if (!groups_by_file.ContainsKey(final_settings.mGroupToFile[group]))
                 {
-                    existing_setting[final_settings.mGroupToFile[group]] = new Dictionary<string, Dictionary<string, object>>();
+                    groups_by_file[final_settings.mGroupToFile[group]] = new Dictionary<string, Dictionary<string, object>>();
                 }
-                existing_setting[final_settings.mGroupToFile[group]][group] = final_settings.mSettingsObject[group];
+                groups_by_file[final_settings.mGroupToFile[group]][group] = final_settings.mSettingsObject[group];
             }
 
             lock (this)
             {
-                foreach (string file in existing_setting.Keys)
+                foreach (string file in groups_by_file.Keys)
                 {
-                    string file_contents = JsonConvert.SerializeObject(existing_setting[file], Formatting.Indented);
+                    string file_contents = JsonConvert.SerializeObject(groups_by_file[file], Formatting.Indented);
                     File.WriteAllText(file, file_contents);
                 }
             }
